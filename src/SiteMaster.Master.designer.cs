@@ -1,0 +1,7 @@
+namespace TalriLix
+{
+    public partial class SiteMaster
+    {
+        protected global::System.Web.UI.WebControls.ContentPlaceHolder MainContent;
+    }
+}
