@@ -18,6 +18,8 @@ check "master links" Gallery.aspx 'href="AboutUs.aspx"' 'href="Services.aspx"' '
 for page in AboutUs:"About Us" Services:Services Gallery:Gallery ContactUs:"Contact Us"; do
   check "${page#*:} title" ${page%%:*}.aspx "$(title "${page#*:}")"
 done
+check "References title and links" References.aspx "$(title References)" "Our references:" 'href="Reference0'{1,2,3,4,5}'.aspx"'
+for n in 01 02 03 04 05; do check "Reference $n title" Reference$n.aspx "$(title "Reference $n")"; done
 ((failed)) && tail -20 tests/serve.log
 echo "$passed passed, $failed failed"
 ((!failed))
