@@ -1,7 +1,7 @@
 #!/bin/bash
 # Serves the site on test ports and checks the pages' titles and links; last line: N passed, N failed.
 cd "$(dirname "$0")/.." || exit 2
-export PORT=${TEST_PORT:-8089} FASTCGI_PORT=${TEST_FASTCGI_PORT:-9009}
+export PORT=8089 FASTCGI_PORT=9009
 setsid ./serve.sh > tests/serve.log 2>&1 & group=$!
 trap "kill -- -$group" EXIT
 for i in {1..60}; do curl -sf -o /dev/null http://127.0.0.1:$PORT/AboutUs.aspx && break; sleep 2; done
@@ -20,6 +20,5 @@ for page in AboutUs:"About Us" Services:Services Gallery:Gallery ContactUs:"Cont
 done
 check "References title and links" References.aspx "$(title References)" "Our references:" 'href="Reference0'{1,2,3,4,5}'.aspx"'
 for n in 01 02 03 04 05; do check "Reference $n title" Reference$n.aspx "$(title "Reference $n")"; done
-((failed)) && tail -20 tests/serve.log
 echo "$passed passed, $failed failed"
 ((!failed))
